@@ -13,9 +13,9 @@ namespace TypingManiaLyricTool
         [STAThread]
         public static string getKana(string text)
         {
-            IFELanguage ifeLanguage = Activator.CreateInstance(Type.GetTypeFromProgID("MSIME.Japan")) as IFELanguage;
+            IFELanguage ifeLanguage = Activator.CreateInstance(Type.GetType("MSIME.Japan, MSIME") ?? Type.GetTypeFromProgID("MSIME.Japan")) as IFELanguage;
             ifeLanguage.Open();
-            string[] lyrics = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            string[] lyrics = text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
             var sb = new StringBuilder();
             foreach (var lyric in lyrics)
             {
@@ -32,13 +32,13 @@ namespace TypingManiaLyricTool
                 }
             }
             ifeLanguage.Close();
-            sb.Length -= 2;
+            sb.Length -= Environment.NewLine.Length;
             sb = sb.Replace("　", "");
             return (sb.ToString());
         }
 
         [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("019F7152-E6DB-11D0-83C3-00C04FDDB82E")]
-        private interface IFELanguage
+        public interface IFELanguage
         {
             void Open();
 
@@ -175,13 +175,13 @@ namespace TypingManiaLyricTool
         private string getXmlText()
         {
             var sb = new StringBuilder();
-            var kanjis = tb_kanji.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            var kanas = tb_kana.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            var intervals = tb_interval.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            var kanjis = tb_kanji.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            var kanas = tb_kana.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
+            var intervals = tb_interval.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");
             sb.AppendFormat("<musicname>{0}</musicname>\r\n", tb_title.Text);
-            sb.AppendFormat("<saidaimondaisuu>{0}</saidaimondaisuu>\r\n", tb_interval.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None).Length);
+            sb.AppendFormat("<saidaimondaisuu>{0}</saidaimondaisuu>\r\n", tb_interval.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None).Length);
             if (tb_bg_file.Text.Length > 0) sb.AppendFormat("<background id=\"bg/{0}.jpg\" />\r\n", tb_bg_file.Text);
             foreach (var kanji in kanjis) sb.AppendFormat("<nihongoword>{0}</nihongoword>\r\n", kanji);
             foreach (var kana in kanas) sb.AppendFormat("<word>{0}</word>\r\n", kana);
