@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using TypingManiaLyricTool.Properties;
@@ -180,11 +181,11 @@ namespace TypingManiaLyricTool
             var intervals = tb_interval.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");
-            sb.AppendFormat("<musicname>{0}</musicname>\r\n", tb_title.Text);
-            sb.AppendFormat("<saidaimondaisuu>{0}</saidaimondaisuu>\r\n", tb_interval.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None).Length);
-            if (tb_bg_file.Text.Length > 0) sb.AppendFormat("<background id=\"bg/{0}.jpg\" />\r\n", tb_bg_file.Text);
-            foreach (var kanji in kanjis) sb.AppendFormat("<nihongoword>{0}</nihongoword>\r\n", kanji);
-            foreach (var kana in kanas) sb.AppendFormat("<word>{0}</word>\r\n", kana);
+            sb.AppendFormat("<musicname>{0}</musicname>\r\n", SecurityElement.Escape(tb_title.Text));
+            sb.AppendFormat("<saidaimondaisuu>{0}</saidaimondaisuu>\r\n", tb_interval.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries).Length);
+            if (tb_bg_file.Text.Length > 0) sb.AppendFormat("<background id=\"bg/{0}.jpg\" />\r\n", SecurityElement.Escape(tb_bg_file.Text));
+            foreach (var kanji in kanjis) sb.AppendFormat("<nihongoword>{0}</nihongoword>\r\n", SecurityElement.Escape(kanji));
+            foreach (var kana in kanas) sb.AppendFormat("<word>{0}</word>\r\n", SecurityElement.Escape(kana));
             foreach (var time in intervals)
             {
                 if (time.Length == 0) continue;

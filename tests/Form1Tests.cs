@@ -121,18 +121,18 @@ namespace TypingManiaLyricTool.Tests
         [Fact]
         public void XmlHasEveryElementAndTheTypingSpeed()
         {
-            Box("tb_title").Text = "夏の歌";
-            Box("tb_bg_file").Text = "night";
-            Box("tb_kanji").Text = "夜空\n@\n星";
-            Box("tb_kana").Text = "よぞら\n@\nほし";
+            Box("tb_title").Text = "夏の<歌>";
+            Box("tb_bg_file").Text = "night&day";
+            Box("tb_kanji").Text = "夜空\n@\nR&B";
+            Box("tb_kana").Text = "よぞら\n@\nR&B";
             Box("tb_interval").Text = "1500\r\n700\r\n900\r\n";
             var xml = (string)Call("getXmlText");
             Assert.Equal("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + Environment.NewLine +
-                "<musicname>夏の歌</musicname>\r\n<saidaimondaisuu>4</saidaimondaisuu>\r\n<background id=\"bg/night.jpg\" />\r\n" +
-                "<nihongoword>夜空</nihongoword>\r\n<nihongoword>@</nihongoword>\r\n<nihongoword>星</nihongoword>\r\n" +
-                "<word>よぞら</word>\r\n<word>@</word>\r\n<word>ほし</word>\r\n" +
+                "<musicname>夏の&lt;歌&gt;</musicname>\r\n<saidaimondaisuu>3</saidaimondaisuu>\r\n<background id=\"bg/night&amp;day.jpg\" />\r\n" +
+                "<nihongoword>夜空</nihongoword>\r\n<nihongoword>@</nihongoword>\r\n<nihongoword>R&amp;B</nihongoword>\r\n" +
+                "<word>よぞら</word>\r\n<word>@</word>\r\n<word>R&amp;B</word>\r\n" +
                 "<interval>1500</interval>\r\n<interval>700</interval>\r\n<interval>900</interval>\r\n", xml);
-            Assert.Equal("250 字/分", Box("tb_kps").Text);
+            Assert.Equal("300 字/分", Box("tb_kps").Text);
         }
 
         [Fact]
