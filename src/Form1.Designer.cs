@@ -51,7 +51,7 @@ namespace TypingManiaLyricTool
             this.tsmiS = new System.Windows.Forms.ToolStripMenuItem();
             this.tss2 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiX = new System.Windows.Forms.ToolStripMenuItem();
-            this.音楽PToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiM = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiP = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiC = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiI = new System.Windows.Forms.ToolStripMenuItem();
@@ -253,7 +253,7 @@ namespace TypingManiaLyricTool
             // 
             this.ms.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiF,
-            this.音楽PToolStripMenuItem});
+            this.tsmiM});
             this.ms.Location = new System.Drawing.Point(0, 0);
             this.ms.Name = "ms";
             this.ms.Padding = new System.Windows.Forms.Padding(7, 2, 0, 2);
@@ -302,17 +302,17 @@ namespace TypingManiaLyricTool
             this.tsmiX.Text = "終了(&X)";
             this.tsmiX.Click += new System.EventHandler(this.tsmiX_Click);
             // 
-            // 音楽PToolStripMenuItem
+            // tsmiM
             // 
-            this.音楽PToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsmiM.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiP,
             this.tsmiC,
             this.tsmiI,
             this.tss1,
             this.tsmiK});
-            this.音楽PToolStripMenuItem.Name = "音楽PToolStripMenuItem";
-            this.音楽PToolStripMenuItem.Size = new System.Drawing.Size(62, 20);
-            this.音楽PToolStripMenuItem.Text = "音楽(&M)";
+            this.tsmiM.Name = "tsmiM";
+            this.tsmiM.Size = new System.Drawing.Size(62, 20);
+            this.tsmiM.Text = "音楽(&M)";
             // 
             // tsmiP
             // 
@@ -469,7 +469,7 @@ namespace TypingManiaLyricTool
         private System.Windows.Forms.Button bt_stop;
         private System.Windows.Forms.Button bt_i;
         private System.Windows.Forms.TextBox tb_kps;
-        private System.Windows.Forms.ToolStripMenuItem 音楽PToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tsmiM;
         private System.Windows.Forms.ToolStripMenuItem tsmiP;
         private System.Windows.Forms.ToolStripMenuItem tsmiC;
         private System.Windows.Forms.ToolStripMenuItem tsmiI;
