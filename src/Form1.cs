@@ -156,13 +156,13 @@ namespace TypingManiaLyricTool
 
         private void tsmiS_Click(object sender, EventArgs e)
         {
-            var sb = getXmlText();
+            var xml = getXmlText();
             sfd.FileName = tb_xml_file.Text;
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
-                    File.WriteAllText(sfd.FileName, sb, Encoding.UTF8);
+                    File.WriteAllText(sfd.FileName, xml, Encoding.UTF8);
                 }
                 catch (Exception ex)
                 {
@@ -192,7 +192,7 @@ namespace TypingManiaLyricTool
                 sb.AppendFormat("<interval>{0}</interval>\r\n", time);
             }
             int count = Math.Min(kanas.Length, intervals.Length);
-            int charCount = 0, time2 = 0;
+            int charCount = 0, totalTime = 0;
             try
             {
                 for (int i = 0; i < count; i++)
@@ -200,14 +200,14 @@ namespace TypingManiaLyricTool
                     if (kanas[i] != "@")
                     {
                         charCount += kanas[i].Length;
-                        time2 += int.Parse(intervals[i]);
+                        totalTime += int.Parse(intervals[i]);
                     }
                 }
-                tb_kps.Text = ((long)charCount * 2 * 60000 / time2) + " 字/分";
+                tb_kps.Text = ((long)charCount * 2 * 60000 / totalTime) + " 字/分";
             }
             catch (Exception ex)
             {
-                tb_kps.Text = ex.Message + "\r\n" + charCount + ", " + time2;
+                tb_kps.Text = ex.Message + "\r\n" + charCount + ", " + totalTime;
             }
             return (sb.ToString());
         }
